@@ -551,6 +551,7 @@ namespace LANNOTRA
 
 		private void ConfigID()
 		{
+			SaveUILanguage();
 		}
 
 		//The method to process the event messages from control and communication layer
