@@ -513,6 +513,7 @@ namespace LANNOTRA
 									lblPWM[i].Text = "ON";
 									lblPWM[i].BackColor = Color.Red;
 									lblPWM[i].ForeColor = Color.White;
+									pwmEnBit[i] = (byte)(1);
 									btnStart[i].Text = "Stop";
 								}
 								else
@@ -520,9 +521,9 @@ namespace LANNOTRA
 									lblPWM[i].Text = "OFF";
 									lblPWM[i].BackColor = Color.White;
 									lblPWM[i].ForeColor = Color.Black;
-									// Only the off state is copied back into pwmEnBit. A channel
-									// the module stopped on its own then turns on again at the
-									// next Start click.
+									// Both states are copied back into pwmEnBit, so a channel the
+									// module started or stopped on its own (synchronized start,
+									// hardware trigger) keeps its state at the next Start click.
 									pwmEnBit[i] = (byte)(0);
 									btnStart[i].Text = "Start";
 								}
