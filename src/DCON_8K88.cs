@@ -6,9 +6,10 @@ namespace LANNOTRA
     {
         public void Execute(CIO io, bool ifOffline)
         {
+            frmRemote_8K_88 frmDialog = null;
             try
             {
-                frmRemote_8K_88 frmDialog = new frmRemote_8K_88(io, ifOffline);
+                frmDialog = new frmRemote_8K_88(io, ifOffline);
                 if (frmDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK) frmDialog.Text = io.module.ID + "====[" + io.module.Firmware + "]";
                 // A form shown with ShowDialog is not disposed when it closes, so it is released
                 // here.
@@ -19,6 +20,7 @@ namespace LANNOTRA
                 // Load failures are reported on the event channel, not rethrown, with the module
                 // ID prefixed.
                 EventCenter.Raise(io.module.ID + "Load Form Failed", ex.Message);
+                if (frmDialog != null) frmDialog.Dispose();
             }
         }
     }

@@ -395,9 +395,9 @@ namespace LANNOTRA
 			{
 				EventCenter.Raise(ex.Message, "Exception at FormLoad");
 			}
-			// isRemote is tested first, so a remote module shows the offline tag even when
-			// isOffline is false. Firmware prints as four hex digits, e.g. 0x1A2 becomes "01A2".
-			if (gIO.isRemote) this.Text = ID + " Firmware[" + string.Format("{0:X4}", Firmware) + "] [Offline Configuration]";
+			// A remote module in offline configuration keeps its firmware in the title beside the
+			// offline tag. Firmware prints as four hex digits, e.g. 0x1A2 becomes "01A2".
+			if ((gIO.isRemote)&(gIO.isOffline)) this.Text = ID + " Firmware[" + string.Format("{0:X4}", Firmware) + "] [Offline Configuration]";
 				else if ((gIO.isOffline)&(!gIO.isRemote)) this.Text = ID + " [Offline Configuration]";
 				else this.Text = ID + " Firmware[" + string.Format("{0:X4}", Firmware)+ "]";
 			tabPWM.SelectedIndex = 0;
