@@ -287,7 +287,7 @@ namespace LANNOTRA
 			short activeIndex = 0;
 			result = DIOProtocol.GetPWMDITriggerConfig(gIO,ref cmdDebug, chIndex,ref activeIndex);
 			if(result == (short)ErrorCodeTable.NoError) 
-				cboTrig[chIndex].SelectedIndex = (int)activeIndex;
+				cboTrig[chIndex].SelectedIndex = activeIndex;
 		}
 
 		private void SetSyncStatus(object sender, System.EventArgs e)
@@ -304,9 +304,9 @@ namespace LANNOTRA
 				// state here, and the readback in GetPWMChSync can set Checked without sending
 				// another command.
 				if (chkSync[subCh].Checked)
-					result = DIOProtocol.SetPWMSynChannel(gIO, ref cmdDebug, subCh, (short)1);
+					result = DIOProtocol.SetPWMSynChannel(gIO, ref cmdDebug, subCh, 1);
 				else
-					result = DIOProtocol.SetPWMSynChannel(gIO, ref cmdDebug, subCh, (short)0);
+					result = DIOProtocol.SetPWMSynChannel(gIO, ref cmdDebug, subCh, 0);
 				if (result == (short)ErrorCodeTable.NoError)
 					GetPWMChSync(subCh);
 			}
@@ -361,7 +361,7 @@ namespace LANNOTRA
 			{
 				// The module's value must be 0 or 1, the two entries of the list; any other index
 				// throws.
-				cboMod[chIndex].SelectedIndex = (int)PulseMode;
+				cboMod[chIndex].SelectedIndex = PulseMode;
 			}
 			
 		}			
@@ -372,14 +372,14 @@ namespace LANNOTRA
 		{
 			CmdDebug cmdDebug = new CmdDebug("SyncPWMStart");
 			short result = -1;		
-			result = DIOProtocol.SyncPWMStart(gIO, ref cmdDebug, (short)(0));
+			result = DIOProtocol.SyncPWMStart(gIO, ref cmdDebug, 0);
 		}
 
 		private void btnSyncStart_Click(object sender, System.EventArgs e)
 		{
 			CmdDebug cmdDebug = new CmdDebug("SyncPWMStart");
             short result = -1;	
-			result = DIOProtocol.SyncPWMStart(gIO, ref cmdDebug, (short)(1));
+			result = DIOProtocol.SyncPWMStart(gIO, ref cmdDebug, 1);
 		}
 
 		private void frmRemote_8K_88_Load(object sender, System.EventArgs e)
@@ -474,7 +474,7 @@ namespace LANNOTRA
 				btnStart[subCh].Text = "Start";
 		
 			uint value = Utility.BitToLong(pwmEnBit, 8);
-			result = DIOProtocol.SetPWMStart(gIO, ref cmdDebug, (short)(value));
+			result = DIOProtocol.SetPWMStart(gIO, ref cmdDebug, (short)value);
 		}
 
 		/// <summary>
@@ -513,7 +513,7 @@ namespace LANNOTRA
 									lblPWM[i].Text = "ON";
 									lblPWM[i].BackColor = Color.Red;
 									lblPWM[i].ForeColor = Color.White;
-									pwmEnBit[i] = (byte)(1);
+									pwmEnBit[i] = 1;
 									btnStart[i].Text = "Stop";
 								}
 								else
@@ -524,7 +524,7 @@ namespace LANNOTRA
 									// Both states are copied back into pwmEnBit, so a channel the
 									// module started or stopped on its own (synchronized start,
 									// hardware trigger) keeps its state at the next Start click.
-									pwmEnBit[i] = (byte)(0);
+									pwmEnBit[i] = 0;
 									btnStart[i].Text = "Start";
 								}
 								if (diStatus[i]==1)
@@ -639,7 +639,7 @@ namespace LANNOTRA
 							foreach (Control subCtrl in tabCtrl.TabPages[i].Controls)
 							{
 								if (subCtrl is ComboBox || subCtrl is TextBox || subCtrl is ListBox) continue;
-								CtrlName = subCtrl.Name.ToString();
+								CtrlName = subCtrl.Name;
 								CtrlText = subCtrl.Text;
 								if (CtrlText != "" && CtrlText != null)
 								{
@@ -653,7 +653,7 @@ namespace LANNOTRA
 					else if (ctrl is ListBox) continue;
 					else
 					{
-						CtrlName = ctrl.Name.ToString();
+						CtrlName = ctrl.Name;
 						CtrlText = ctrl.Text;
 						if (CtrlText != "" && CtrlText != null)
 						{
@@ -695,7 +695,7 @@ namespace LANNOTRA
 
 		public int Firmware
 		{
-			get { return (Utility.ToFirmware(gIO.module.Firmware)); }
+			get { return Utility.ToFirmware(gIO.module.Firmware); }
 		}
 
 		private void LoadVer()
