@@ -371,15 +371,13 @@ namespace LANNOTRA
 		private void btnSyncStop_Click(object sender, System.EventArgs e)
 		{
 			CmdDebug cmdDebug = new CmdDebug("SyncPWMStart");
-			short result = -1;		
-			result = DIOProtocol.SyncPWMStart(gIO, ref cmdDebug, 0);
+			DIOProtocol.SyncPWMStart(gIO, ref cmdDebug, 0);
 		}
 
 		private void btnSyncStart_Click(object sender, System.EventArgs e)
 		{
 			CmdDebug cmdDebug = new CmdDebug("SyncPWMStart");
-            short result = -1;	
-			result = DIOProtocol.SyncPWMStart(gIO, ref cmdDebug, 1);
+			DIOProtocol.SyncPWMStart(gIO, ref cmdDebug, 1);
 		}
 
 		private void frmRemote_8K_88_Load(object sender, System.EventArgs e)
@@ -462,7 +460,6 @@ namespace LANNOTRA
 			
 			short subCh = short.Parse(((Button)sender).Tag.ToString());
 			CmdDebug cmdDebug = new CmdDebug("SetPWMStart_"+subCh.ToString());
-			short result = -1;
 
 			// Flips this channel's enable flag between 0 and 1 (1 - 0 = 1, 1 - 1 = 0) and sends
 			// all eight flags in one call, so flags held for other channels are sent again as
@@ -474,7 +471,7 @@ namespace LANNOTRA
 				btnStart[subCh].Text = "Start";
 		
 			uint value = Utility.BitToLong(pwmEnBit, 8);
-			result = DIOProtocol.SetPWMStart(gIO, ref cmdDebug, (short)value);
+			DIOProtocol.SetPWMStart(gIO, ref cmdDebug, (short)value);
 		}
 
 		/// <summary>
