@@ -252,12 +252,12 @@ namespace LANNOTRA
 												this.txtHz4,this.txtHz5,this.txtHz6,this.txtHz7};
 			CmdDebug cmdDebug = new CmdDebug("GetPWMFrequency_"+chIndex.ToString());
 			short result = -1;
-			uint sizeHz = 0;
+			uint frequency = 0;
 
-			result = DIOProtocol.GetPWMFrequency(gIO,ref cmdDebug, chIndex,ref sizeHz);
+			result = DIOProtocol.GetPWMFrequency(gIO,ref cmdDebug, chIndex,ref frequency);
 
 			if (result == (short)ErrorCodeTable.NoError) 
-				txtHZ[chIndex].Text = sizeHz.ToString();
+				txtHZ[chIndex].Text = frequency.ToString();
 		}
 
 		private void UpdateHardwareTriggerState(object sender, System.EventArgs e)
@@ -331,7 +331,7 @@ namespace LANNOTRA
 			}
 		}
 
-		private void SetCoutMode(object sender, System.EventArgs e)
+		private void SetCountMode(object sender, System.EventArgs e)
 		{
 			ComboBox[] cboMod = new ComboBox[]{this.cboMode0,this.cboMode1,this.cboMode2,this.cboMode3,
 												  this.cboMode4,this.cboMode5,this.cboMode6,this.cboMode7};
@@ -1683,7 +1683,7 @@ namespace LANNOTRA
 			this.cboMode7.Size = new System.Drawing.Size(80, 19);
 			this.cboMode7.TabIndex = 461;
 			this.cboMode7.Tag = "7";
-			this.cboMode7.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+			this.cboMode7.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
 			// 
 			// cboMode6
 			// 
@@ -1695,7 +1695,7 @@ namespace LANNOTRA
 			this.cboMode6.Size = new System.Drawing.Size(80, 19);
 			this.cboMode6.TabIndex = 460;
 			this.cboMode6.Tag = "6";
-			this.cboMode6.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+			this.cboMode6.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
 			// 
 			// cboMode5
 			// 
@@ -1707,7 +1707,7 @@ namespace LANNOTRA
 			this.cboMode5.Size = new System.Drawing.Size(80, 19);
 			this.cboMode5.TabIndex = 459;
 			this.cboMode5.Tag = "5";
-			this.cboMode5.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+			this.cboMode5.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
 			// 
 			// cboMode4
 			// 
@@ -1719,7 +1719,7 @@ namespace LANNOTRA
 			this.cboMode4.Size = new System.Drawing.Size(80, 19);
 			this.cboMode4.TabIndex = 458;
 			this.cboMode4.Tag = "4";
-			this.cboMode4.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+			this.cboMode4.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
 			// 
 			// cboMode3
 			// 
@@ -1731,7 +1731,7 @@ namespace LANNOTRA
 			this.cboMode3.Size = new System.Drawing.Size(80, 19);
 			this.cboMode3.TabIndex = 457;
 			this.cboMode3.Tag = "3";
-			this.cboMode3.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+			this.cboMode3.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
 			// 
 			// cboMode2
 			// 
@@ -1743,7 +1743,7 @@ namespace LANNOTRA
 			this.cboMode2.Size = new System.Drawing.Size(80, 19);
 			this.cboMode2.TabIndex = 456;
 			this.cboMode2.Tag = "2";
-			this.cboMode2.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+			this.cboMode2.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
 			// 
 			// cboMode1
 			// 
@@ -1755,7 +1755,7 @@ namespace LANNOTRA
 			this.cboMode1.Size = new System.Drawing.Size(80, 19);
 			this.cboMode1.TabIndex = 455;
 			this.cboMode1.Tag = "1";
-			this.cboMode1.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+			this.cboMode1.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
 			// 
 			// label7
 			// 
@@ -1855,7 +1855,7 @@ namespace LANNOTRA
 			this.cboMode0.Size = new System.Drawing.Size(80, 19);
 			this.cboMode0.TabIndex = 446;
 			this.cboMode0.Tag = "0";
-			this.cboMode0.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+			this.cboMode0.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
 			// 
 			// txtHz7
 			// 
